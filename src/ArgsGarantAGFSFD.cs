@@ -10,14 +10,6 @@ using Browse;
 using piu_Garant;
 using CronDesigner.LocalControls;
 
-
-
-
-
-
-
-
-
 namespace Garant
 {
     public partial class ArgsGarantAGFSFD : VegaControl.VUserControl, ICronConfControlPlus
